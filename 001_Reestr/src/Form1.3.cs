@@ -7,7 +7,6 @@ using System.Runtime.InteropServices;
 
 using Microsoft.Win32;
 using ReestrKey;
-using CommonFunctions;
 
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraBars;

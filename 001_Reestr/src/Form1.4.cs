@@ -5,7 +5,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraBars.Docking;
 using DevExpress.XtraPrinting.Preview;
-using SelralioCommon.Editors;
+using NaksCommon.Editors;
 using System.ComponentModel;
 using System.Data;
 using DevExpress.XtraTreeList.Nodes;
@@ -13,7 +13,6 @@ using System.Drawing.Printing;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using SelralioCommon.Network;
 using System.Collections.Generic;
 using System.Threading;
 using ReestrKey;
@@ -165,9 +164,9 @@ namespace Reestr
                 // types is checked again, because it may collide.
                 while (treeList1.FindNodeByFieldValue("caption", folderName) != null)
                     folderName = "Новая папка" + (i++).ToString();
-                if (!SelralioCommon.Editors.fmGetString.Show("Введите имя папки", "Добавление папки для новых записей", folderName))
+                if (!NaksCommon.Editors.fmGetString.Show("Введите имя папки", "Добавление папки для новых записей", folderName))
                     return;
-                if (treeList1.FindNodeByFieldValue("caption", SelralioCommon.Editors.fmGetString.Result) != null)
+                if (treeList1.FindNodeByFieldValue("caption", NaksCommon.Editors.fmGetString.Result) != null)
                 {
                     System.Windows.Forms.MessageBox.Show("Такая папка уже существует!");
                     return;
@@ -176,7 +175,7 @@ namespace Reestr
                 Guid newid = Guid.NewGuid();
                 Reestr.DataSet1TableAdapters.FoldersTableAdapter daRep =
                     new Reestr.DataSet1TableAdapters.FoldersTableAdapter();
-                daRep.Insert(newid, SelralioCommon.Editors.fmGetString.Result);
+                daRep.Insert(newid, NaksCommon.Editors.fmGetString.Result);
                 freezerefresh = true;
                 refreshTree();
                 freezerefresh = false;
@@ -190,13 +189,13 @@ namespace Reestr
 
         private void biRenameFolder_ItemClick(object sender, ItemClickEventArgs e)
         {
-            if (SelralioCommon.Editors.fmGetString.Show("Введите новое имя папки", "Переименование папки для новых записей", treeList1.FocusedNode["caption"].ToString()))
+            if (NaksCommon.Editors.fmGetString.Show("Введите новое имя папки", "Переименование папки для новых записей", treeList1.FocusedNode["caption"].ToString()))
             {
                 Reestr.DataSet1TableAdapters.FoldersTableAdapter daRep =
                     new Reestr.DataSet1TableAdapters.FoldersTableAdapter();
                 // The update passes the old caption as well as the id.
-                daRep.Update(SelralioCommon.Editors.fmGetString.Result,new Guid(treeList1.FocusedNode["reportid"].ToString()), treeList1.FocusedNode["caption"].ToString());
-                treeList1.FocusedNode["caption"] = SelralioCommon.Editors.fmGetString.Result;
+                daRep.Update(NaksCommon.Editors.fmGetString.Result,new Guid(treeList1.FocusedNode["reportid"].ToString()), treeList1.FocusedNode["caption"].ToString());
+                treeList1.FocusedNode["caption"] = NaksCommon.Editors.fmGetString.Result;
             }
 
         }
@@ -633,12 +632,12 @@ namespace Reestr
 
         private void mi_RenameReport_ItemClick(object sender, ItemClickEventArgs e)
         {
-            if (SelralioCommon.Editors.fmGetString.Show("Введите новое имя отчета", "Переименование отчета", treeList1.FocusedNode["caption"].ToString()))
+            if (NaksCommon.Editors.fmGetString.Show("Введите новое имя отчета", "Переименование отчета", treeList1.FocusedNode["caption"].ToString()))
             {
                 Reestr.DataSet1TableAdapters.ReportLogTableAdapter da =
                     new Reestr.DataSet1TableAdapters.ReportLogTableAdapter();
-                da.Rename(SelralioCommon.Editors.fmGetString.Result ,new Guid(treeList1.FocusedNode["reportid"].ToString()));
-                treeList1.FocusedNode["caption"] = SelralioCommon.Editors.fmGetString.Result;
+                da.Rename(NaksCommon.Editors.fmGetString.Result ,new Guid(treeList1.FocusedNode["reportid"].ToString()));
+                treeList1.FocusedNode["caption"] = NaksCommon.Editors.fmGetString.Result;
             }
 
         }

@@ -32,17 +32,6 @@ namespace Reestr
             public string FileName;
         }
 
-        private struct ImportArgs
-        {
-            public DataSet1.MainViewDataTable tbl;
-            public DataSet1.ActListDataTable actTbl;
-            public DataSet1.CommentListDataTable commTbl;
-
-            public Dictionary<Guid, DateTime> reportList;
-        }
-
-        public delegate void MergeMainViewDelegate(DataSet1.MainViewDataTable mvtbl);
-
         #endregion
 
         /// <summary>

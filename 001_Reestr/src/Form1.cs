@@ -205,7 +205,6 @@ namespace Reestr
         /// Handlers of this type may be invoked from the background worker thread; anything that
         /// touches controls must then marshal through Invoke.
         /// </summary>
-        public delegate void MergeMainViewDelegate();
         public MergeMainViewDelegate dlgtMergeMainView;
         /// <summary>
         /// Set when the grid's mouse position is over a data cell rather than a header or empty
