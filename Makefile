@@ -3,8 +3,9 @@ XBUILD = xbuild /nologo /verbosity:minimal
 TESTS = tests/Reestr.Tests/bin/Reestr.Tests.dll
 REGRUN = $(HOME)/.mono/registry/CurrentUser/software/microsoft/windows/currentversion/run
 
+# resgen loads the stand-in's types that Form1.resx holds.
 all:
-	$(XBUILD) Reestr.sln
+	MONO_PATH=$(CURDIR)/stubs/DevExpress/bin $(XBUILD) Reestr.sln
 
 test: all
 	mkdir -p "$(REGRUN)"

@@ -211,6 +211,8 @@ namespace Reestr
         /// area, so menus and tooltips act only on real rows.
         /// </summary>
         private bool isDataCell;
+        // для перетаскивания записей из грида в дерево
+        private bool isDrag;
         /// <summary>
         /// Static, so the value is shared by every Form1 instance and kept after a form is closed;
         /// a second main window would see the first one's state.
