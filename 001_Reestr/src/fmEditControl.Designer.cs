@@ -116,54 +116,6 @@ namespace Reestr
             this.dataSet1.DataSetName = "DataSet1";
             this.dataSet1.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
             // 
-            // mainTableAdapter
-            // 
-            this.mainTableAdapter.ClearBeforeFill = true;
-            // 
-            // actListTableAdapter
-            // 
-            this.actListTableAdapter.ClearBeforeFill = true;
-            // 
-            // commentListTableAdapter
-            // 
-            this.commentListTableAdapter.ClearBeforeFill = true;
-            // 
-            // clsCodeACTableAdapter
-            // 
-            this.clsCodeACTableAdapter.ClearBeforeFill = true;
-            // 
-            // clsLevelTableAdapter
-            // 
-            this.clsLevelTableAdapter.ClearBeforeFill = true;
-            // 
-            // clsNumInclTableAdapter
-            // 
-            this.clsNumInclTableAdapter.ClearBeforeFill = true;
-            // 
-            // clsCodeAPTableAdapter
-            // 
-            this.clsCodeAPTableAdapter.ClearBeforeFill = true;
-            // 
-            // clsAttTypeTableAdapter
-            // 
-            this.clsAttTypeTableAdapter.ClearBeforeFill = true;
-            // 
-            // clsReadyForEditTableAdapter
-            // 
-            this.clsReadyForEditTableAdapter.ClearBeforeFill = true;
-            // 
-            // clsActivityTableAdapter
-            // 
-            this.clsActivityTableAdapter.ClearBeforeFill = true;
-            // 
-            // clsAreaTableAdapter
-            // 
-            this.clsAreaTableAdapter.ClearBeforeFill = true;
-            // 
-            // clsCommentTableAdapter
-            // 
-            this.clsCommentTableAdapter.ClearBeforeFill = true;
-            // 
             // clsCodeACBindingSource
             // 
             this.clsCodeACBindingSource.DataMember = "clsCodeAC";
@@ -456,152 +408,114 @@ namespace Reestr
             // 
             this.labelControl1.Location = new System.Drawing.Point(3, 6);
             this.labelControl1.Name = "labelControl1";
-            this.labelControl1.Size = new System.Drawing.Size(85, 13);
-            this.labelControl1.TabIndex = 21;
             this.labelControl1.Text = "Фамилия";
             // 
             // labelControl2
             // 
             this.labelControl2.Location = new System.Drawing.Point(3, 30);
             this.labelControl2.Name = "labelControl2";
-            this.labelControl2.Size = new System.Drawing.Size(85, 13);
-            this.labelControl2.TabIndex = 22;
             this.labelControl2.Text = "Имя";
             // 
             // labelControl3
             // 
             this.labelControl3.Location = new System.Drawing.Point(3, 54);
             this.labelControl3.Name = "labelControl3";
-            this.labelControl3.Size = new System.Drawing.Size(85, 13);
-            this.labelControl3.TabIndex = 23;
             this.labelControl3.Text = "Отчество";
             // 
             // labelControl4
             // 
             this.labelControl4.Location = new System.Drawing.Point(3, 78);
             this.labelControl4.Name = "labelControl4";
-            this.labelControl4.Size = new System.Drawing.Size(85, 13);
-            this.labelControl4.TabIndex = 24;
             this.labelControl4.Text = "Место работы";
             // 
             // labelControl5
             // 
             this.labelControl5.Location = new System.Drawing.Point(3, 102);
             this.labelControl5.Name = "labelControl5";
-            this.labelControl5.Size = new System.Drawing.Size(85, 13);
-            this.labelControl5.TabIndex = 25;
             this.labelControl5.Text = "Должность";
             // 
             // labelControl6
             // 
             this.labelControl6.Location = new System.Drawing.Point(3, 126);
             this.labelControl6.Name = "labelControl6";
-            this.labelControl6.Size = new System.Drawing.Size(85, 13);
-            this.labelControl6.TabIndex = 26;
             this.labelControl6.Text = "№ обучения";
             // 
             // labelControl7
             // 
             this.labelControl7.Location = new System.Drawing.Point(3, 150);
             this.labelControl7.Name = "labelControl7";
-            this.labelControl7.Size = new System.Drawing.Size(85, 13);
-            this.labelControl7.TabIndex = 27;
             this.labelControl7.Text = "Примечание";
             // 
             // labelControl8
             // 
             this.labelControl8.Location = new System.Drawing.Point(310, 6);
             this.labelControl8.Name = "labelControl8";
-            this.labelControl8.Size = new System.Drawing.Size(85, 13);
-            this.labelControl8.TabIndex = 28;
             this.labelControl8.Text = "Код АЦ";
             // 
             // labelControl9
             // 
             this.labelControl9.Location = new System.Drawing.Point(310, 30);
             this.labelControl9.Name = "labelControl9";
-            this.labelControl9.Size = new System.Drawing.Size(85, 13);
-            this.labelControl9.TabIndex = 29;
             this.labelControl9.Text = "Код АЦ (2)";
             // 
             // labelControl10
             // 
             this.labelControl10.Location = new System.Drawing.Point(310, 54);
             this.labelControl10.Name = "labelControl10";
-            this.labelControl10.Size = new System.Drawing.Size(85, 13);
-            this.labelControl10.TabIndex = 30;
             this.labelControl10.Text = "Уровень";
             // 
             // labelControl11
             // 
             this.labelControl11.Location = new System.Drawing.Point(310, 78);
             this.labelControl11.Name = "labelControl11";
-            this.labelControl11.Size = new System.Drawing.Size(85, 13);
-            this.labelControl11.TabIndex = 31;
             this.labelControl11.Text = "Номер удост.";
             // 
             // labelControl12
             // 
             this.labelControl12.Location = new System.Drawing.Point(310, 102);
             this.labelControl12.Name = "labelControl12";
-            this.labelControl12.Size = new System.Drawing.Size(85, 13);
-            this.labelControl12.TabIndex = 32;
             this.labelControl12.Text = "Включение";
             // 
             // labelControl13
             // 
             this.labelControl13.Location = new System.Drawing.Point(310, 126);
             this.labelControl13.Name = "labelControl13";
-            this.labelControl13.Size = new System.Drawing.Size(85, 13);
-            this.labelControl13.TabIndex = 33;
             this.labelControl13.Text = "Код АП";
             // 
             // labelControl14
             // 
             this.labelControl14.Location = new System.Drawing.Point(310, 150);
             this.labelControl14.Name = "labelControl14";
-            this.labelControl14.Size = new System.Drawing.Size(85, 13);
-            this.labelControl14.TabIndex = 34;
             this.labelControl14.Text = "Готовность";
             // 
             // labelControl15
             // 
             this.labelControl15.Location = new System.Drawing.Point(580, 6);
             this.labelControl15.Name = "labelControl15";
-            this.labelControl15.Size = new System.Drawing.Size(105, 13);
-            this.labelControl15.TabIndex = 35;
             this.labelControl15.Text = "Вид аттестации";
             // 
             // labelControl16
             // 
             this.labelControl16.Location = new System.Drawing.Point(580, 30);
             this.labelControl16.Name = "labelControl16";
-            this.labelControl16.Size = new System.Drawing.Size(105, 13);
-            this.labelControl16.TabIndex = 36;
             this.labelControl16.Text = "Дата аттестации";
             // 
             // labelControl17
             // 
             this.labelControl17.Location = new System.Drawing.Point(580, 54);
             this.labelControl17.Name = "labelControl17";
-            this.labelControl17.Size = new System.Drawing.Size(105, 13);
-            this.labelControl17.TabIndex = 37;
             this.labelControl17.Text = "Действует до";
             // 
             // labelControl18
             // 
             this.labelControl18.Location = new System.Drawing.Point(580, 78);
             this.labelControl18.Name = "labelControl18";
-            this.labelControl18.Size = new System.Drawing.Size(105, 13);
-            this.labelControl18.TabIndex = 38;
             this.labelControl18.Text = "Продлено до";
             // 
             // labelControl19
             // 
             this.labelControl19.Location = new System.Drawing.Point(580, 102);
             this.labelControl19.Name = "labelControl19";
-            this.labelControl19.Size = new System.Drawing.Size(105, 13);
-            this.labelControl19.TabIndex = 39;
             this.labelControl19.Text = "Срок";
             // 
             // fmEditControl
@@ -648,6 +562,7 @@ namespace Reestr
             this.Controls.Add(this.labelControl17);
             this.Controls.Add(this.labelControl18);
             this.Controls.Add(this.labelControl19);
+            this.AutoScroll = true;
             this.Name = "fmEditControl";
             this.Size = new System.Drawing.Size(1085, 210);
             ((System.ComponentModel.ISupportInitialize)(this.dataSet1)).EndInit();

@@ -232,6 +232,9 @@ namespace DevExpress.XtraTreeList
                     base.Nodes.Add(n.Node);
                 }
             }
+            // Expanded while updating: expanding a shown tree later scrolls it, and Mono's scroll waits
+            // on X events that a dialog on another thread (the start-up splash) may take first.
+            ExpandAll();
             selecting = false;
             EndUpdate();
             object key0 = focusedKey;

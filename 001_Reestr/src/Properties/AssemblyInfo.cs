@@ -13,3 +13,4 @@ using System.Runtime.InteropServices;
 [assembly: Guid("3f7c2a61-8d4e-4b9a-a1c5-2e6f0d9b7c34")]
 [assembly: AssemblyVersion("1.0.0.0")]
 [assembly: AssemblyFileVersion("1.0.0.0")]
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("Reestr.Tests")]
