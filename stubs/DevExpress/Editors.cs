@@ -187,6 +187,11 @@ namespace DevExpress.XtraEditors
         public static DialogResult Show(string text, string caption = "", MessageBoxButtons buttons = MessageBoxButtons.OK,
             MessageBoxIcon icon = MessageBoxIcon.None, MessageBoxDefaultButton defaultButton = MessageBoxDefaultButton.Button1)
         {
+            // Under Mono a modal dialog of the UI thread (the progress window) disables the windows of every thread, so
+            // a box shown by a background worker could not be answered: it is shown on the UI thread instead.
+            Form main = Application.OpenForms.Count > 0 ? Application.OpenForms[0] : null;
+            if (main != null && main.InvokeRequired)
+                return (DialogResult)main.Invoke((Func<DialogResult>)(() => MessageBox.Show(text, caption, buttons, icon, defaultButton)));
             return MessageBox.Show(text, caption, buttons, icon, defaultButton);
         }
 
@@ -199,7 +204,7 @@ namespace DevExpress.XtraEditors
         public static DialogResult Show(UserLookAndFeel lookAndFeel, string text, string caption = "", MessageBoxButtons buttons = MessageBoxButtons.OK,
             MessageBoxIcon icon = MessageBoxIcon.None, MessageBoxDefaultButton defaultButton = MessageBoxDefaultButton.Button1)
         {
-            return MessageBox.Show(text, caption, buttons, icon, defaultButton);
+            return Show(text, caption, buttons, icon, defaultButton);
         }
     }
 
