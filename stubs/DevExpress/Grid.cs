@@ -290,7 +290,13 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         internal override void Attach(GridControl g)
         {
-            g.SelectionChanged += delegate { if (SelectionChanged != null && !g.Disposing) SelectionChanged(this, new SelectionChangedEventArgs()); };
+            g.SelectionChanged += delegate
+            {
+                if (SelectionChanged == null || g.Disposing || g.IsDisposed) return;
+                // While Mono's grid removes a row, it moves the selection before its rows match the list again.
+                if (view != null && g.Rows.Count != view.Count && g.IsHandleCreated) g.BeginInvoke((MethodInvoker)delegate { SelectionChanged(this, new SelectionChangedEventArgs()); });
+                else SelectionChanged(this, new SelectionChangedEventArgs());
+            };
             g.RowsAdded += delegate { CheckRowCount(); };
             g.RowsRemoved += delegate { CheckRowCount(); };
             g.DataBindingComplete += delegate { CheckRowCount(); };
@@ -305,7 +311,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         void CheckRowCount()
         {
             int n = RowCount;
-            if (n == lastRowCount || Grid.Disposing) return;
+            if (n == lastRowCount || Grid.Disposing || Grid.IsDisposed) return;
             lastRowCount = n;
             if (RowCountChanged != null) RowCountChanged(this, EventArgs.Empty);
         }
@@ -322,7 +328,11 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (source != null)
             {
                 if (view == null || view.Table != source.Table)
+                {
                     view = new DataView(source.Table, "", source.Sort, DataViewRowState.CurrentRows);
+                    // Mono's DataGridView raises no RowsAdded for the rows its bound list adds.
+                    view.ListChanged += (s, e) => { if (e.ListChangedType != ListChangedType.ItemChanged && g.IsHandleCreated) g.BeginInvoke((MethodInvoker)CheckRowCount); };
+                }
                 baseFilter = source.RowFilter ?? "";
                 ApplyFilter();
                 list = view;
