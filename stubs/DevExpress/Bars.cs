@@ -172,6 +172,7 @@ namespace DevExpress.XtraBars
     public class BarStaticItem : BarItem
     {
         public StringAlignment TextAlignment { get; set; }
+        /// <summary>In the suite it applies only when AutoSize is None; the default sizes the item to its content.</summary>
         public int Width { get; set; }
 
         internal override IEnumerable<ToolStripItem> CreateViews(BarItemLink link, ToolStrip owner, bool live)
@@ -179,7 +180,6 @@ namespace DevExpress.XtraBars
             var v = owner is StatusStrip
                 ? new ToolStripStatusLabel { BorderSides = ToolStripStatusLabelBorderSides.Right, BorderStyle = Border3DStyle.Etched }
                 : new ToolStripLabel();
-            if (Width > 0) { v.AutoSize = false; v.Width = Width; v.TextAlign = ContentAlignment.MiddleLeft; }
             return Register(v, live);
         }
     }
