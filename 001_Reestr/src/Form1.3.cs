@@ -307,7 +307,8 @@ namespace Reestr {
         #region treeList1
         private void gridView1_DoubleClick(object sender, EventArgs e)
         {
-            if (isDataCell) Edit();
+            // Exported records are not edited: the double-click is refused as the disabled menu item is.
+            if (isDataCell && miEdit.Enabled) Edit();
         }
         #endregion
         #region gridView1

@@ -540,6 +540,8 @@ namespace Reestr
             int id = (int)gridView1.GetDataRow(gridView1.GetSelectedRows()[0])["id"];
             treeList1.FocusedNode = na;
             RefreshData();
+            // The report's records are filled in the background; they are waited for before the search.
+            while (fillBW.IsBusy) Application.DoEvents();
             // The record is found by id in the reloaded table, and its table index is mapped to a
             // row handle.
             for (int i = 0; i < dataSet1.MainView.Rows.Count; i++)
