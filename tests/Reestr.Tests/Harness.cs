@@ -139,6 +139,7 @@ namespace Reestr.Tests
 
         void AnswerDialogs()
         {
+            seen.RemoveWhere(x => !x.Visible); // a dialog shown again (fmEditPerson) is answered again
             foreach (Form f in OpenForms())
             {
                 if (!f.Modal || !f.Visible || f is fmProgress || seen.Contains(f)) continue;
