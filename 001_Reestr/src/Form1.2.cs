@@ -112,7 +112,7 @@ namespace Reestr
 
 			OperationLabel = "Загрузка дерева данных...";
 			OperationCurrent = 2;
-			int i = mainViewTableAdapter.Connection.ConnectionString.LastIndexOf('\\');
+			int i = mainViewTableAdapter.Connection.ConnectionString.LastIndexOfAny(new[] { '\\', '/' });
 			string s = mainViewTableAdapter.Connection.ConnectionString.Remove(0, i + 1);
 			sblDBName.Caption = s.Remove(s.IndexOf(';'));
 			refreshTree();
@@ -395,7 +395,7 @@ namespace Reestr
 				openFolder.SelectedPath = string.IsNullOrEmpty(keySettings.Instance.ReportPath) ?
 					Application.StartupPath + @"\Reports" : keySettings.Instance.ReportPath;
 			
-            string fileName = keySettings.Instance.ACName + "_" + DateTime.Now.ToShortDateString() + ".xrpt";
+            string fileName = keySettings.Instance.ACName + "_" + DateTime.Now.ToString("dd.MM.yyyy") + ".xrpt";
 			if (openFolder.ShowDialog() != DialogResult.OK)
 				return false;
 			

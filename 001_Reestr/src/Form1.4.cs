@@ -345,7 +345,7 @@ namespace Reestr
             string[] formats = e.Data.GetFormats();
             if (formats.Length <= 0)
                 return;
-            if (e.Data.GetData(DataFormats.GetFormat(formats[0]).Name) is System.Array)
+            if (e.Data.GetData(DataFormats.GetFormat(formats[0]).Name) is int[])
             {
                 string typeName = DataFormats.GetFormat(formats[0]).Name;
                 int[] ids = (int[])e.Data.GetData(typeName);
