@@ -444,7 +444,7 @@ namespace Reestr
 
                 //Выходим, если нет
                 {
-                MessageBox.Show("Версия не активирована для выгрузки");
+                XtraMessageBox.Show("Версия не активирована для выгрузки");
                 e.Result = false;
                 return;
             }
@@ -496,7 +496,7 @@ namespace Reestr
             fs.Close();
 
             new ReportLogTableAdapter().SetReportDate(DateTime.Now, reportId);
-            MessageBox.Show(string.Format("Успешно выгружено {0} запис{1}", ds.MainView.Rows.Count, GetEnding(ds.MainView.Rows.Count)),
+            XtraMessageBox.Show(string.Format("Успешно выгружено {0} запис{1}", ds.MainView.Rows.Count, GetEnding(ds.MainView.Rows.Count)),
                 "Выгрузка отчета", MessageBoxButtons.OK, MessageBoxIcon.Information);
 
             e.Result = true;

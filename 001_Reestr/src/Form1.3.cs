@@ -176,7 +176,7 @@ namespace Reestr {
             // Shown only when something needs attention. Placeholders {0} to {5} are pairs of
             // count and word ending for duplicates, errors and successes.
             if (numDup > 0 || numError > 0)
-                MessageBox.Show(string.Format((numError>0 ? "Имели ошибки и не были импортированны: {2} запис{3}\n" : "") + "{4} запис{5} импортировано\n" + (numDup > 0 ? "из них имеют конфликты с ранее введенными записями: {0} запис{1}\n" : ""), numDup, GetEnding(numDup), numError, GetEnding(numError), numOK, GetEnding(numOK)), "Подготовка отчета", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                DevExpress.XtraEditors.XtraMessageBox.Show(string.Format((numError>0 ? "Имели ошибки и не были импортированны: {2} запис{3}\n" : "") + "{4} запис{5} импортировано\n" + (numDup > 0 ? "из них имеют конфликты с ранее введенными записями: {0} запис{1}\n" : ""), numDup, GetEnding(numDup), numError, GetEnding(numError), numOK, GetEnding(numOK)), "Подготовка отчета", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             
         }
 
