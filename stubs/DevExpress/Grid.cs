@@ -305,6 +305,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             g.MouseUp += (s, e) => { if (MouseUp != null) MouseUp(this, e); };
             g.CellFormatting += FormatCell;
             g.RowPostPaint += PaintIndicator;
+            g.CellPainting += PaintCheck;
             Setup(true);
         }
 
@@ -585,6 +586,20 @@ namespace DevExpress.XtraGrid.Views.Grid
                 CustomDrawCell(this, cd);
                 if (cd.DisplayText != text) { e.Value = cd.DisplayText; e.FormattingApplied = true; }
             }
+        }
+
+        /// <summary>Mono's check box cell draws only bool and CheckState values: a check column draws the state
+        /// whose value (ValueChecked, ValueGrayed) the cell holds.</summary>
+        void PaintCheck(object sender, DataGridViewCellPaintingEventArgs e)
+        {
+            var column = e.RowIndex < 0 || e.ColumnIndex < 0 ? null : Grid.Columns[e.ColumnIndex].Tag as GridColumn;
+            var check = column == null ? null : column.ColumnEdit as RepositoryItemCheckEdit;
+            if (check == null) return;
+            e.PaintBackground(e.CellBounds, (e.State & DataGridViewElementStates.Selected) != 0);
+            var box = new Rectangle(e.CellBounds.X + (e.CellBounds.Width - 13) / 2, e.CellBounds.Y + (e.CellBounds.Height - 13) / 2, 13, 13);
+            if (check.AllowGrayed && Equals(e.Value, check.ValueGrayed)) ControlPaint.DrawMixedCheckBox(e.Graphics, box, ButtonState.Checked);
+            else ControlPaint.DrawCheckBox(e.Graphics, box, Equals(e.Value, check.ValueChecked) ? ButtonState.Checked : ButtonState.Normal);
+            e.Handled = true;
         }
 
         void PaintIndicator(object sender, DataGridViewRowPostPaintEventArgs e)

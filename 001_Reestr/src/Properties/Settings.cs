@@ -11,5 +11,12 @@ namespace Reestr.Properties
             foreach (SettingsProperty p in Properties) this[p.Name] = this[p.Name];
             base.Save();
         }
+
+        // Mono's Reset resets only the settings already read (at a start, /RESET reset none): they are read first.
+        public new void Reset()
+        {
+            object read = this["UserPassword"];
+            base.Reset();
+        }
     }
 }
