@@ -89,9 +89,8 @@ namespace Reestr
 
             int[] rows = gridView1.GetSelectedRows();
             for (int i = 0; i < gridView1.SelectedRowsCount; i++) {
-                // Rows with AttReady 0 have their entry replaced by the record id. Entries for all
-                // other rows keep the grid row handle.
-                if ((int)gridView1.GetRowCellValue(rows[i], "AttReady") == 0) rows[i] = (int)gridView1.GetRowCellValue(rows[i], "id");
+                // Each entry is replaced by the record id; MoveToReport leaves the records not ready.
+                rows[i] = (int)gridView1.GetRowCellValue(rows[i], "id");
             }
             // Link Data is null for the "new report" item and a report id for the others, so the
             // cast gives either null or that Guid.
