@@ -199,6 +199,8 @@ namespace DevExpress.XtraBars
         {
             v.Enabled = Enabled;
             v.Available = Shown;
+            // Mono keeps the hosted control shown when its item is not available.
+            ((ToolStripControlHost)v).Control.Visible = Shown;
         }
     }
 
