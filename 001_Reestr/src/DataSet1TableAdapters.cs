@@ -79,19 +79,7 @@ namespace Reestr.DataSet1TableAdapters {
         }
 
         protected int Execute(System.Data.OleDb.OleDbCommand command, params object[] values) {
-            this.Bind(command, values);
-            System.Data.ConnectionState previousConnectionState = command.Connection.State;
-            if (((command.Connection.State & System.Data.ConnectionState.Open) != System.Data.ConnectionState.Open)) {
-                command.Connection.Open();
-            }
-            try {
-                return command.ExecuteNonQuery();
-            }
-            finally {
-                if ((previousConnectionState == System.Data.ConnectionState.Closed)) {
-                    command.Connection.Close();
-                }
-            }
+            return (int)this.Run(this.Bind(command, values), () => command.ExecuteNonQuery());
         }
 
         protected int ExecuteBy(int query, params object[] values) {
@@ -100,12 +88,19 @@ namespace Reestr.DataSet1TableAdapters {
 
         protected object ExecuteScalarBy(int query, params object[] values) {
             System.Data.OleDb.OleDbCommand command = this.Bind(this.CommandCollection[query], values);
+            return this.Run(command, command.ExecuteScalar);
+        }
+
+        /// <summary>
+        ///Runs the command on its connection, opened for the call when it was closed.
+        ///</summary>
+        protected object Run(System.Data.OleDb.OleDbCommand command, System.Func<object> execute) {
             System.Data.ConnectionState previousConnectionState = command.Connection.State;
             if (((command.Connection.State & System.Data.ConnectionState.Open) != System.Data.ConnectionState.Open)) {
                 command.Connection.Open();
             }
             try {
-                return command.ExecuteScalar();
+                return execute();
             }
             finally {
                 if ((previousConnectionState == System.Data.ConnectionState.Closed)) {
@@ -358,11 +353,7 @@ namespace Reestr.DataSet1TableAdapters {
         public virtual int SetReportDate(System.DateTime ExportDate, System.Guid id) {
             int[] counts = new int[5];
             System.Data.OleDb.OleDbCommand command = this.Bind(this.CommandCollection[2], new object[] { id });
-            System.Data.ConnectionState previousConnectionState = command.Connection.State;
-            if (((command.Connection.State & System.Data.ConnectionState.Open) != System.Data.ConnectionState.Open)) {
-                command.Connection.Open();
-            }
-            try {
+            return (int)this.Run(command, () => {
                 using (System.Data.OleDb.OleDbDataReader reader = command.ExecuteReader()) {
                     while (reader.Read()) {
                         int level = reader.IsDBNull(0) ? 0 : System.Convert.ToInt32(reader.GetValue(0));
@@ -374,12 +365,7 @@ namespace Reestr.DataSet1TableAdapters {
                     }
                 }
                 return this.ExecuteBy(3, ExportDate, counts[1], counts[2], counts[3], counts[4], counts[0], id);
-            }
-            finally {
-                if ((previousConnectionState == System.Data.ConnectionState.Closed)) {
-                    command.Connection.Close();
-                }
-            }
+            });
         }
 
         public virtual int CancelReport(System.Guid id) {
