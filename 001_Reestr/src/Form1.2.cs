@@ -32,10 +32,10 @@ namespace Reestr
 			InitializeComponent();
 
             Boolean b=InitKey();                                //Инициализация ключа
-            if (!b) Application.Exit();                         //Если ошибка, то выходим
+            if (!b) { Dispose(); return; }                      //Если ошибка, то выходим: окно не запускается
 
             b = InitDB();                                       //Инициализация БД
-            if (!b) Application.Exit();                         //Если ошибка, то выходим
+            if (!b) { Dispose(); return; }                      //Если ошибка, то выходим: окно не запускается
 
             // Создаем строку подключения
             Properties.Settings.Default["reestrnewConnectionString"] =

@@ -398,7 +398,7 @@ namespace Reestr
             if (!File.Exists(Properties.Settings.Default.DBFileName.Replace("|DataDirectory|", Application.StartupPath))) {
                 MessageBox.Show("Не найден файл БД\n" + Properties.Settings.Default.DBFileName, "Ошибка загрузки", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 // Returns false even if the user then opens or creates a database. That choice
-                // only takes effect through the saved setting.
+                // takes effect at the next start, through the saved setting.
                 OpenDB(false);
                 return false;
             }

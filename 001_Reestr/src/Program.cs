@@ -73,7 +73,8 @@ namespace Reestr
                 MessageBox.Show("Неправильный пароль");
             }
 
-            Application.Run(new Form1());
+            Form1 mainForm = new Form1();
+            if (!mainForm.IsDisposed) Application.Run(mainForm);
         }
 
         internal class CustomExceptionHandler

@@ -22,7 +22,8 @@ namespace System.Data.OleDb
             ConnectionString = connectionString;
         }
 
-        // Only Data Source is used; Provider, password and the other Jet keys are ignored.
+        // Only Data Source is used; Provider, password and the other Jet keys are ignored. As with Jet,
+        // a missing file is not created: Open fails.
         public override string ConnectionString
         {
             get { return connectionString; }
@@ -62,7 +63,7 @@ namespace System.Data.OleDb
         {
             get
             {
-                if (inner == null) inner = new SqliteConnection("Data Source=" + DataSource + ";BinaryGUID=False");
+                if (inner == null) inner = new SqliteConnection("Data Source=" + DataSource + ";BinaryGUID=False;FailIfMissing=True");
                 return inner;
             }
         }

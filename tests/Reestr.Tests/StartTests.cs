@@ -116,6 +116,17 @@ namespace Reestr.Tests
 				Assert.IsTrue(File.Exists(created));
 			}
 			finally { File.Delete(created); }
+			// At a start, the failed check ends the program there: a name that exists creates nothing, and the main window is not run.
+			Settings.DBFileName = h.Dir + "/none.mdb";
+			h.Answer(DialogResult.OK);
+			h.Answer(DialogResult.Cancel);
+			h.Answer(DialogResult.Yes);
+			h.Answer(d => { d.Controls.OfType<TextBox>().First().Text = Path.GetFileNameWithoutExtension(h.DbFile); d.DialogResult = DialogResult.OK; return true; });
+			lfController.lf = null;
+			RunMain();
+			StringAssert.Contains("Такой файл уже существует", h.LastShown);
+			Assert.IsNull(lfController.lf, "the main window was not loaded");
+			Assert.IsFalse(File.Exists(h.Dir + "/none.mdb"));
 		}
 
 		[Test]
@@ -136,14 +147,15 @@ namespace Reestr.Tests
 			h.Answer(d => { d.Controls.OfType<TextBox>().First().Text = "неверный"; d.DialogResult = DialogResult.OK; return true; });
 			RunMain();
 			StringAssert.IsMatch("^Запуск программы\nВведите пароль[^|]*[|][^|]*Неправильный пароль[^|]*[|]Запуск программы[^|]*$", string.Join("|", h.Shown));
-			// /RESET at a new start (the settings not read yet) resets them: no password; no key file, and cancelling its dialog ends.
+			// /RESET at a new start (the settings not read yet) resets them: no password; no key file, and cancelling
+			// its dialog ends there, with no database check and no main window.
 			h.Shown.Clear();
 			Settings.Save();
 			typeof(Properties.Settings).GetField("defaultInstance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, new Properties.Settings());
-			string db = StartupPath + "/reestr.mdb";
-			File.Copy(h.DbFile, db, true);
-			try { RunMain("/reset"); }
-			finally { File.Delete(db); }
+			lfController.lf = null;
+			RunMain("/reset");
+			Assert.IsNull(lfController.lf, "the main window was not loaded");
+			Assert.IsFalse(File.Exists(StartupPath + "/reestr.mdb"));
 			Assert.AreEqual(2, h.Shown.Count, "no password asked");
 			StringAssert.Contains("Не найден файл ключа", h.Shown[0]);
 			Assert.AreEqual("", Settings.KeyFileName);
