@@ -235,7 +235,8 @@ namespace Reestr.DataSet1TableAdapters {
         public MainViewTableAdapter() :
                 base("SELECT * FROM MainView",
                      "SELECT * FROM MainView WHERE ReportId IN (SELECT id FROM ReportLog WHERE ExportDate IS NOT NULL)",
-                     "SELECT * FROM MainView WHERE ReportId = ?") {
+                     "SELECT * FROM MainView WHERE ReportId = ?",
+                     "SELECT * FROM MainView WHERE id = ?") {
         }
 
         public virtual int FillAllReports(DataSet1.MainViewDataTable dataTable) {
@@ -244,6 +245,10 @@ namespace Reestr.DataSet1TableAdapters {
 
         public virtual DataSet1.MainViewDataTable GetDataByReport(object ReportId) {
             return this.GetDataBy(2, ReportId);
+        }
+
+        public virtual DataSet1.MainViewDataTable GetDataById(int id) {
+            return this.GetDataBy(3, id);
         }
     }
 

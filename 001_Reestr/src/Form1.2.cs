@@ -30,6 +30,8 @@ namespace Reestr
         public Form1()
 		{
 			InitializeComponent();
+			// The merge of a saved record (dlgtMergeMainView) replaces its row by id.
+			dataSet1.MainView.PrimaryKey = new DataColumn[] { dataSet1.MainView.idColumn };
 
             Boolean b=InitKey();                                //Инициализация ключа
             if (!b) { Dispose(); return; }                      //Если ошибка, то выходим: окно не запускается
@@ -268,6 +270,7 @@ namespace Reestr
 			fp.ShowDialog();
 
 			gridView1.DeleteSelectedRows();
+			dataSet1.MainView.AcceptChanges();
 			backgroundWorker1.DoWork -= new DoWorkEventHandler(Delete);
 		}
 

@@ -424,6 +424,7 @@ namespace Reestr
         private void miImportDicts_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
             fmDictionaries fm = new fmDictionaries();
             fm.ShowDialog();
+            fec.LoadDictionaries();
         }
 
         internal void AddMRU(DevExpress.XtraEditors.MRUEdit sender, Object text) {

@@ -178,8 +178,9 @@ namespace Reestr
         }
 
         /// <summary>
-        /// Saves main (insert or update), replaces the record's ActList and CommentList rows and
-        /// sets reserve2 to the certificate key. Returns false, saving nothing, when ValidateRecord
+        /// Saves main (insert or update), replaces the record's ActList and CommentList rows, sets
+        /// reserve2 to the certificate key and hands an updated record's MainView row on to
+        /// MainForm. Returns false, saving nothing, when ValidateRecord
         /// refuses the record.
         /// </summary>
         internal bool Save()
@@ -250,6 +251,9 @@ namespace Reestr
                 dataSet1.CommentList.Rows.Add(c);
             }
             commentListTableAdapter.Update(dataSet1.CommentList);
+            // the main window's grid shows the saved record at once
+            if (!isNew && MainForm != null)
+                MainForm.dlgtMergeMainView(new DataSet1TableAdapters.MainViewTableAdapter().GetDataById(personId));
             return true;
         }
 

@@ -76,6 +76,9 @@ namespace Reestr.Tests
         {
             Start(null);
             Focus("Март");
+            Harness.Get<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridView1").FocusedRowHandle = 1;
+            h.Answer(DialogResult.Yes);
+            h.Click("miDelete"); // Пак: the report is exported with the records left
             string name = Path.Combine(h.Dir, "АЦ5_" + DateTime.Now.ToString("dd.MM.yyyy"));
             File.WriteAllText(name + ".xrpt", "");
             Thread ui = Thread.CurrentThread, shownOn = null; // the result shows on the UI thread
@@ -83,16 +86,16 @@ namespace Reestr.Tests
             AnswerFolder();
             h.Answer(d => { shownOn = Thread.CurrentThread; d.DialogResult = DialogResult.OK; return true; });
             h.Click("miExportToXML");
-            StringAssert.Contains("Успешно выгружено 2 записи", h.LastShown);
+            StringAssert.Contains("Успешно выгружено 1 запись", h.LastShown);
             Assert.AreSame(ui, shownOn);
             var ds = new DataSet1();
             ds.ReadXml(Form1.Decompress(File.ReadAllBytes(name + "(1).xrpt")));
             string header = "";
             foreach (DataSet1.dtReportHeaderRow r in ds.dtReportHeader.Rows) header += r.Name + "=" + r.Value + ";";
             StringAssert.IsMatch("^Ключ АЦ=5;Шифр АЦ=05;Дата выгрузки=[^;]+;Ключ отчета=" + march + ";Сертификат=" + ReestrKey.keySettings.Instance.Id +
-                ";Всего выгружено=2;В т.ч. по уровню 1=1;В т.ч. по уровню 2=1;В т.ч. по уровню 3=0;В т.ч. по уровню 4=0;$", header);
+                ";Всего выгружено=1;В т.ч. по уровню 1=1;В т.ч. по уровню 2=0;В т.ч. по уровню 3=0;В т.ч. по уровню 4=0;$", header);
             Assert.AreEqual(DateTime.Now.ToString(" M -  yyyy"), Focus("Март").ParentNode["id"]);
-            Assert.AreEqual(2, Data.MainView.Select("AttReady = 2").Length);
+            Assert.AreEqual(1, Data.MainView.Select("AttReady = 2").Length);
         }
 
         [Test]
@@ -278,12 +281,18 @@ namespace Reestr.Tests
             string other = Path.Combine(h.Dir, "dicts.mdb");
             Start(null);
             File.Copy(h.DbFile, other);
-            h.Sql("DELETE FROM clsLevel; DELETE FROM clsArea");
+            h.Sql("DELETE FROM clsLevel; DELETE FROM clsArea; DELETE FROM clsCodeAC");
+            f.Close();
+            f = h.Start();
+            Focus("Март");
+            Control code = Harness.Get<Control>(Harness.Get<fmEditControl>(f, "fec"), "luCodeAC1");
+            Assert.AreEqual("", code.Text);
             h.Answer(d => d.BeginInvoke((MethodInvoker)delegate { Harness.Get<Button>(d, "btnOpen").PerformClick(); d.Close(); }) != null);
             AnswerFile(other);
             h.Click("miImportDicts");
             Assert.AreEqual("I,II,III,IV", h.Sql("SELECT group_concat(dskLevel) FROM clsLevel"));
             Assert.AreEqual("ГО,КО,НГДО", h.Sql("SELECT group_concat(dskArea) FROM clsArea"));
+            Assert.AreEqual("05", code.Text, "the details panel shows the imported dictionaries");
         }
     }
 }

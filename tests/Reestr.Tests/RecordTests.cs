@@ -136,6 +136,7 @@ namespace Reestr.Tests
             CollectionAssert.AreEqual(new[] { "Петров1", "Петров2", "Петров0", "Петров2" }, names);
             Assert.AreEqual("Петров0 Иван, Петров2 Павел", Db("SELECT group_concat(LastName || ' ' || FirstName, ', ') FROM main WHERE FirstName = 'Павел' OR id = 1"));
             Assert.AreEqual(2, g.FocusedRowHandle);
+            Assert.AreEqual("Павел 3", Cell(2, "FirstName") + " " + g.RowCount, "the grid shows the saved record in its row");
             Inside(d => { names.Add(Value(Ec(d), "teLastName")); Press(d, "btnCancel"); });
             DoubleClick(0);
             Assert.AreEqual("Петров0", names[4]);
