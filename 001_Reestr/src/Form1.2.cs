@@ -160,6 +160,9 @@ namespace Reestr
         {
             sbProgressEditor.Stopped = true;
             sbProgress.Visibility = BarItemVisibility.Never;
+            // The node's records are in now: only an empty report or folder may be deleted.
+            miReportDelete.Enabled &= gridView1.RowCount == 0;
+            biDeleteFolder.Enabled &= gridView1.RowCount == 0;
         }
         #endregion
 
@@ -294,15 +297,18 @@ namespace Reestr
 			}
 			catch (Exception ex)
 			{
-				MessageBox.Show(string.Format("Ошибка при удалении! Удалено {0} из {1} запис{2}\n{3}",
-					n, gridView1.SelectedRowsCount, GetEnding(gridView1.SelectedRowsCount), ex.Message), "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Error);
-				RefreshData();
+				// The message, the reload and the layout touch the form and the grid: they run on the UI thread.
+				Invoke((MethodInvoker)delegate
+				{
+					MessageBox.Show(string.Format("Ошибка при удалении! Удалено {0} из {1} запис{2}\n{3}",
+						n, gridView1.SelectedRowsCount, GetEnding(gridView1.SelectedRowsCount), ex.Message), "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Error);
+					RefreshData();
+				});
 				e.Result = false;
 			}
 			finally
 			{
-				gridControl1.ResumeLayout(true);
-				ResumeLayout(true);
+				Invoke((MethodInvoker)delegate { gridControl1.ResumeLayout(true); ResumeLayout(true); });
 			}
 		}
 
@@ -339,7 +345,7 @@ namespace Reestr
 				for (int i = 0; i < selection.Length; i++)
 				{
 					m += ma.SetReady(status, (int)gridView1.GetRowCellValue(selection[i], @"id"));
-					gridView1.SetRowCellValue(selection[i], @"AttReady", status);
+					Invoke((MethodInvoker)delegate { gridView1.SetRowCellValue(selection[i], @"AttReady", status); });
 					n++;
 					OperationCurrent = n;
 				}
@@ -359,7 +365,7 @@ namespace Reestr
         
         private string GetEnding(int cnt)
 		{
-			if (cnt >= 10 && cnt <= 20)
+			if (cnt % 100 >= 10 && cnt % 100 <= 20)
 				return "ей";
 			if (cnt % 10 == 1)
 				return "ь";
@@ -425,7 +431,10 @@ namespace Reestr
 
 		private void backgroundWorker1_ExportCompleted(object sender, RunWorkerCompletedEventArgs e)
 		{
-			if ((bool)e.Result)
+			// A failure of the worker is shown as the caller shows its own, not rethrown by Result.
+			if (e.Error != null)
+				MessageBox.Show("Ошибка при выгрузке отчета:\n" + e.Error.Message, "Ошибка", MessageBoxButtons.OK, MessageBoxIcon.Error);
+			else if ((bool)e.Result)
 				treeList1.FocusedNode[@"IconId"] = 1;
 		}
 
@@ -493,10 +502,12 @@ namespace Reestr
             }
     
             byte[] s =DestinationMS.ToArray();
-            FileStream fs = new FileStream(((ExportArgs)e.Argument).FileName, FileMode.Create);
-            fs.Write(s, 0, s.Length);
-            fs.Flush();
-            fs.Close();
+            using (FileStream fs = new FileStream(((ExportArgs)e.Argument).FileName, FileMode.Create))
+            {
+                fs.Write(s, 0, s.Length);
+                fs.Flush();
+                fs.Close();
+            }
 
             new ReportLogTableAdapter().SetReportDate(DateTime.Now, reportId);
             XtraMessageBox.Show(string.Format("Успешно выгружено {0} запис{1}", ds.MainView.Rows.Count, GetEnding(ds.MainView.Rows.Count)),

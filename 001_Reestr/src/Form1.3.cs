@@ -75,7 +75,8 @@ namespace Reestr {
                 // Certificate key built from fixed-width parts: CodeAC1 as 2 digits, Level as 1,
                 // Number as is, AttType as 2, and NumIncl as 2 ("00" when null). For example,
                 // CodeAC1=5, Level=2, Number "123", AttType=1 and a null NumIncl give
-                // "0521230100".
+                // "0521230100". A stored row without a body code, level, number or type has no key.
+                if (row.IsCodeAC1Null() || row.IsLevelNull() || row.IsNumberNull() || row.IsAttTypeNull()) continue;
                 string AR = (row.CodeAC1.ToString("00") + row.Level.ToString("0") + row.Number + row.AttType.ToString("00") + (row.IsNumInclNull() ? "00" : row.NumIncl.ToString("00")));
                 if (!ARKeys.ContainsKey(AR)) ARKeys.Add(AR, row.id);
                 else row.reserve3 = "Дубликат удостоверения!";
@@ -204,14 +205,14 @@ namespace Reestr {
                     {
                         DataSet1.MainViewRow row = t.MainView.Rows.Add() as DataSet1.MainViewRow;
                         _dt = (DateTime)rdr["AttDate"];
-                        if (_dt > _dx)
+                        if (_dt.Date > _dx)
                         {
                             // Advances _dx to the last day of the calendar quarter containing _dt.
                             // For example, AttDate 10 Feb gives (2-1)%3 = 1, so 3-1 = 2 months are
                             // added, giving 10 Apr. Line 175 then subtracts 10 days, giving 31
                             // Mar. Each time a record's date passes the current quarter end, a new
                             // report Guid is started.
-                            _dx = _dt.AddMonths(3 - ((_dt.Month - 1) % 3));
+                            _dx = _dt.Date.AddMonths(3 - ((_dt.Month - 1) % 3));
                             _dx = _dx.AddDays(-_dx.Day);
                             curreport = Guid.NewGuid();
                             reportList.Add(curreport, _dx);
@@ -359,9 +360,9 @@ namespace Reestr {
 
         internal void RefreshData()
         {
+            if (freezerefresh) return;
             try
             {
-                if (freezerefresh) return;
                 if (treeList1.FocusedNode==null)
                 {
                     gridControl1.Enabled = false;
@@ -427,13 +428,14 @@ namespace Reestr {
 
                 for (int r = 0; r < dataSet1.MainView.Rows.Count; r++)
                 {
-                    if (dataSet1.MainView.Rows[r].IsNull("AttDate")) dataSet1.MainView.Rows[r]["AttDate"] = ((DateTime)dataSet1.MainView.Rows[r]["AttDate"]).Date;
-                    if (dataSet1.MainView.Rows[r].IsNull("AttPeriod")) dataSet1.MainView.Rows[r]["AttPeriod"] = ((DateTime)dataSet1.MainView.Rows[r]["AttPeriod"]).Date;
-                    if (dataSet1.MainView.Rows[r].IsNull("ExtendDate")) dataSet1.MainView.Rows[r]["ExtendDate"] = ((DateTime)dataSet1.MainView.Rows[r]["ExtendDate"]).Date;
+                    if (!dataSet1.MainView.Rows[r].IsNull("AttDate")) dataSet1.MainView.Rows[r]["AttDate"] = ((DateTime)dataSet1.MainView.Rows[r]["AttDate"]).Date;
+                    if (!dataSet1.MainView.Rows[r].IsNull("PeriodDate")) dataSet1.MainView.Rows[r]["PeriodDate"] = ((DateTime)dataSet1.MainView.Rows[r]["PeriodDate"]).Date;
+                    if (!dataSet1.MainView.Rows[r].IsNull("ExtendDate")) dataSet1.MainView.Rows[r]["ExtendDate"] = ((DateTime)dataSet1.MainView.Rows[r]["ExtendDate"]).Date;
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
             finally
             {

@@ -284,8 +284,8 @@ namespace Reestr
             if (e.Data.GetData(DataFormats.GetFormat(formats[0]).Name) is System.Array)
             {
                 // Drops are accepted on a report node (IconId 0), on the 1FullFolders node or on
-                // its direct children.
-                if ((int)node["IconId"] == 0 || node["id"].ToString() == "1FullFolders" || node.ParentNode["id"].ToString() == "1FullFolders")
+                // its direct children (a root node has no parent).
+                if ((int)node["IconId"] == 0 || node["id"].ToString() == "1FullFolders" || (node.ParentNode != null && node.ParentNode["id"].ToString() == "1FullFolders"))
                     e.Effect = DragDropEffects.Copy;
                 else e.Effect = DragDropEffects.None;
             }
@@ -296,7 +296,7 @@ namespace Reestr
                 // suffix check.
                 if (arrFile.Length == 1 && (arrFile[0].EndsWith("xrpt") || arrFile[0].EndsWith("csv")))
                 {
-                    if ((int)node["IconId"] == 0 || node["id"].ToString() == "1FullFolders" || node.ParentNode["id"].ToString() == "1FullFolders")
+                    if ((int)node["IconId"] == 0 || node["id"].ToString() == "1FullFolders" || (node.ParentNode != null && node.ParentNode["id"].ToString() == "1FullFolders"))
                         e.Effect = DragDropEffects.Copy;
                     else e.Effect = DragDropEffects.None;
                 }
@@ -349,27 +349,27 @@ namespace Reestr
             {
                 string typeName = DataFormats.GetFormat(formats[0]).Name;
                 int[] ids = (int[])e.Data.GetData(typeName);
-                if ((int)node["IconId"] == 0 || node["id"].ToString() == "1FullFolders" || node.ParentNode["id"].ToString() == "1FullFolders")
+                if ((int)node["IconId"] == 0 || node["id"].ToString() == "1FullFolders" || (node.ParentNode != null && node.ParentNode["id"].ToString() == "1FullFolders"))
                 {
                     e.Effect = DragDropEffects.Copy;
                     // checkReady is true only for report nodes, so records dropped on a folder are
                     // moved even if they are not ready.
-                    MoveSelectedToReport((Guid?)node["reportid"], ids,(int)node["IconId"]==0);
+                    MoveSelectedToReport(node["reportid"] as Guid?, ids,(int)node["IconId"]==0);
                 }
                 else e.Effect = DragDropEffects.None;
             }
             if (e.Data.GetDataPresent(DataFormats.FileDrop))
             {
                 string[] arrFile = (string[])e.Data.GetData(DataFormats.FileDrop);
-                if ((arrFile.Length == 1 && (arrFile[0].EndsWith("xrpt") || arrFile[0].EndsWith("csv"))) && ((int)node["IconId"] == 0 || node["id"].ToString() == "1FullFolders" || node.ParentNode["id"].ToString() == "1FullFolders"))
+                if ((arrFile.Length == 1 && (arrFile[0].EndsWith("xrpt") || arrFile[0].EndsWith("csv"))) && ((int)node["IconId"] == 0 || node["id"].ToString() == "1FullFolders" || (node.ParentNode != null && node.ParentNode["id"].ToString() == "1FullFolders")))
                 {
                     fmXMLView frm=new fmXMLView();
                     if (frm.Open(arrFile[0], true) == DialogResult.OK)
                     {
                         // Imported rows are assigned to the target report, stamped with the
-                        // current time.
+                        // current time; a drop on the 1FullFolders node makes a new report for them.
                         Dictionary<Guid, DateTime> newRep = new Dictionary<Guid,DateTime>();
-                        newRep.Add((Guid)node["reportid"],DateTime.Now);
+                        newRep.Add(node["reportid"] as Guid? ?? CreateReport().Value,DateTime.Now);
                         ImportData(frm.Data.MainView, frm.Data.ActList, frm.Data.CommentList, newRep, "Загрузка отчета");
                     }
                 }
@@ -507,7 +507,8 @@ namespace Reestr
                 DataSet1.mainRow row = (DataSet1.mainRow)dt.Rows[n];
                 // The duplicate key joins the body code, level, number, attestation type and
                 // NumIncl; a null NumIncl is written as "00". Two rows with the same key are
-                // duplicates.
+                // duplicates. A record without a body code, level, number or type has no key.
+                if (row.IsCodeAC1Null() || row.IsLevelNull() || row.IsNumberNull() || row.IsAttTypeNull()) continue;
                 string code = row.CodeAC1.ToString("00") + row.Level.ToString("0") + row.Number + row.AttType.ToString("00") + (row.IsNumInclNull() ? "00" : row.NumIncl.ToString("00"));
                 if (!dic.ContainsKey(code))
                 {

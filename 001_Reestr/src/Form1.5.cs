@@ -200,6 +200,7 @@ namespace Reestr
             if (openFolder.ShowDialog() != DialogResult.OK) return;
 
             int rc = 0;
+            StreamWriter str = null;
 
             try {
                 int[] rows = gridView1.GetSelectedRows();
@@ -216,7 +217,7 @@ namespace Reestr
                 int cnt = 1;
                 while (File.Exists(filename + ".csv")) filename = basepath + "(" + cnt++ + ")";
                 // Written in code page 1251 (Windows Cyrillic), with fields separated by ';'.
-                StreamWriter str = new StreamWriter(filename + ".csv", false, System.Text.Encoding.GetEncoding(1251));
+                str = new StreamWriter(filename + ".csv", false, System.Text.Encoding.GetEncoding(1251));
 
 
                 for (int i = 0; i < rows.Length; i++) {
@@ -334,6 +335,10 @@ namespace Reestr
             }
             catch (Exception ex) {
                 MessageBox.Show("Ошибка при экспорте!\n" + ex.Message, "экспорт в csv", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            finally {
+                // The file is released also when a row fails.
+                if (str != null) str.Close();
             }
 
         }
@@ -532,7 +537,7 @@ namespace Reestr
 
         private void miGoToReport_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
             if (gridView1.SelectedRowsCount <= 0) return;
-            if (treeList1.FocusedNode != null && gridView1.GetDataRow(gridView1.GetSelectedRows()[0])["reportId"] == treeList1.FocusedNode["id"]) return ;
+            if (treeList1.FocusedNode != null && gridView1.GetDataRow(gridView1.GetSelectedRows()[0])["reportId"].Equals(treeList1.FocusedNode["reportid"])) return ;
             TreeListNode na = treeList1.FindNodeByFieldValue("reportid", gridView1.GetDataRow(gridView1.GetSelectedRows()[0])["reportId"]);
             if (na == null) return ;
             // The record id is read before RefreshData, because the refresh reloads MainView and

@@ -66,8 +66,7 @@ namespace Reestr
                 if (!fmGetString.Show("Введите пароль", "Запуск программы", "", true))
                     return;
 
-                if (fmGetString.Result == Reestr.Properties.Settings.Default.UserPassword ||
-                    fmGetString.Result == "MASTER_PASSWORD")
+                if (fmGetString.Result == Reestr.Properties.Settings.Default.UserPassword)
                     break;
 
                 MessageBox.Show("Неправильный пароль");

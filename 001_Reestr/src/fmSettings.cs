@@ -163,10 +163,9 @@ namespace Reestr
                     tc.DataType = typeof(int);
                 }
             }
-            // Sized as key activities + 2 (id and area). Only the activities that have a row in
-            // clsActivity get a column, so the row-filling loops run over the table's column
-            // count.
-            object[] vls = new object[ReestrKey.keySettings.Instance.Activities.Count + 2];
+            // Sized as the table's columns (id, area and the key activities that have a row in
+            // clsActivity), so the row-filling loops run over the table's column count.
+            object[] vls = new object[tblAskSet.Columns.Count];
             // Seeds every activity cell with 0 (unchecked) so that the Rows.Add call below accepts
             // the array. The real values are written per row afterwards.
             for (int i = 2; i < tblAskSet.Columns.Count; i++)

@@ -144,6 +144,7 @@ namespace Reestr.Tests
         {
             Start(null);
             Focus("Март");
+            h.Sql("UPDATE main SET AttType = NULL WHERE LastName = 'Пак'");
             AnswerFile(Xrpt("Сомов;3;103;5", "Ким;1;101;5", "Чужой;1;104;7"));
             h.Answer(DialogResult.OK);
             h.Click("miImportFromXML");
@@ -170,6 +171,10 @@ namespace Reestr.Tests
             drop(csv, "Март");
             Assert.AreEqual("Сомов:1/3:1,", Records("Папка"));
             Assert.AreEqual("Ким:1/2:1,Пак::,Орлов:1/1:,", Records("Март"));
+            // A file dropped on the folders' root goes to a new report.
+            h.Answer(DialogResult.OK);
+            drop(Xrpt("Лосев;1;106;5"), "1FullFolders");
+            Assert.AreEqual("Лосев:1/3:1,", Records("Новый отчет"));
         }
 
         string ExportCsv()

@@ -92,9 +92,13 @@ namespace Reestr.Tests
             Assert.AreEqual(2, Focus("Новые отчеты"));
             Assert.IsFalse(Item("miCancelReport").Enabled || Item("miRenameReport").Enabled || Item("miNew").Enabled);
             Assert.AreEqual(1, Focus("Папка"));
-            Assert.IsTrue(Item("biRenameFolder").Enabled && Item("miNew").Enabled && !Item("miRenameReport").Enabled);
+            Assert.IsTrue(Item("biRenameFolder").Enabled && Item("miNew").Enabled && !Item("miRenameReport").Enabled && !Item("biDeleteFolder").Enabled);
             Assert.AreEqual(0, Focus("Пустой"));
             Assert.IsTrue(Item("miRenameReport").Enabled && Item("miReportDelete").Enabled && !Item("miCancelReport").Enabled);
+            // A date stored with a time is loaded as the date.
+            h.Sql("UPDATE main SET AttDate = '2025-03-15 14:30:00' WHERE id = " + ready);
+            Focus("Вся база данных");
+            Assert.AreEqual(new DateTime(2025, 3, 15), Harness.Get<DataSet1>(f, "dataSet1").MainView.Rows.Find(ready)["AttDate"]);
         }
 
         // Answers the next name prompt (fmGetString) with a text.
@@ -148,7 +152,9 @@ namespace Reestr.Tests
         {
             Start();
             Focus("Отчет А");
-            h.Click("miReportDelete");
+            Assert.IsFalse(Item("miReportDelete").Enabled);
+            // A click before the report's records are in is refused by the handler's own check.
+            Harness.Call(f, "miReportDelete_ItemClick", null, null);
             StringAssert.Contains("Удаление невозможно, отчет содержит записи!", h.LastShown);
             Focus("Пустой");
             h.Answer(DialogResult.Yes);
@@ -262,6 +268,7 @@ namespace Reestr.Tests
             Start();
             Assert.AreEqual(DragDropEffects.None, Drop("Выгруженный", ready));
             Assert.AreEqual(DragDropEffects.None, Drop("Март 2025", ready));
+            Assert.AreEqual(DragDropEffects.None, Drop("Вся база данных", ready));
             Assert.AreEqual(report, ReportOf(ready));
             Drop("Пустой", ready, notReady);
             StringAssert.Contains("Некоторые записи не были отмечены как готовые", h.LastShown);
@@ -276,6 +283,10 @@ namespace Reestr.Tests
             Assert.IsTrue(Harness.Get<bool>(f, "isDataCell"));
             Harness.Call(f, "gridControl1_MouseMove", g, new MouseEventArgs(MouseButtons.Left, 0, b.X + 5, b.Y + 15, 0));
             Assert.IsFalse(Harness.Get<bool>(f, "isDrag"));
+            // Records dropped on the folders' root go to a new report.
+            Assert.AreEqual(DragDropEffects.Copy, Drop("Папки", notReady));
+            Assert.AreEqual("Новый отчет", At("caption"));
+            Assert.AreEqual(At("reportid"), ReportOf(notReady));
         }
 
         [Test]

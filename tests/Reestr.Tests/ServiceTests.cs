@@ -143,7 +143,7 @@ namespace Reestr.Tests
             for (int i = 0; i < 3; i++) same.Add(h.Record("Тот же", 1, "00100", null, 0));
             h.Record("Уровень", 2, "00100", null, 0);
             h.Record("Номер", 1, "00101", null, 0);
-            foreach (string change in new[] { "CodeAC1 = 7", "AttType = 2", "NumIncl = 1" })
+            foreach (string change in new[] { "CodeAC1 = 7", "AttType = 2", "NumIncl = 1", "CodeAC1 = NULL" })
                 h.Sql("UPDATE main SET " + change + " WHERE id = " + h.Record(change, 1, "00100", null, 0));
             Form1 f = h.Start();
             Harness.Call(f, "CheckDoubles", null, null);

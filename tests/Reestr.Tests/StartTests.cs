@@ -168,7 +168,7 @@ namespace Reestr.Tests
 			h.Dictionaries();
 			h.WriteKey(k =>
 			{
-				k.Areas = new List<int> { 1, 3 }; k.Activities = new List<int> { 2 }; k.Levels = new List<int> { 1, 2 };
+				k.Areas = new List<int> { 1, 3 }; k.Activities = new List<int> { 2, 99 }; k.Levels = new List<int> { 1, 2 };
 				k.StartNumbers = new[] { 100, 200, 300, 400 }; k.AttPeriods[1] = new[] { 24, 12, 6, 3 };
 				k.AddAskSet(1, 2, true); k.AddAskSet(3, 2, false);
 			});
@@ -186,7 +186,7 @@ namespace Reestr.Tests
 			Assert.AreEqual("00100 00200 00300 00400", string.Join(" ", Get<TextEdit[]>(s, "minnumbers").Select(t => t.Text)));
 			GridControl grid = Get<GridControl>(s, "gcAskSet");
 			Assert.AreEqual("ГО 1|НГДО 2", string.Join("|", grid.Rows.Cast<DataGridViewRow>().Select(r => ((DataRowView)r.DataBoundItem)["area"] + " " + ((DataRowView)r.DataBoundItem)["Контроль"])));
-			Assert.AreEqual(1, grid.Columns.Cast<DataGridViewColumn>().Count(c => c.Visible), "one column per activity of the key");
+			Assert.AreEqual(1, grid.Columns.Cast<DataGridViewColumn>().Count(c => c.Visible), "one column per activity of the key that the dictionary holds (not 99)");
 		}
 
 		[Test]
