@@ -729,7 +729,7 @@ namespace Reestr
             toolTipTitleItem1.Text = "Переименовать отчет";
             superToolTip13.Items.Add(toolTipTitleItem1);
             this.miRenameReport.SuperTip = superToolTip13;
-            this.miRenameReport.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.mi_RenameReport_ItemClick);
+            this.miRenameReport.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.miRenameReport_ItemClick);
             // 
             // miReportDelete
             // 
@@ -905,7 +905,7 @@ namespace Reestr
             this.miUpdateDB.Caption = "Обновление БД";
             this.miUpdateDB.Id = 67;
             this.miUpdateDB.Name = "miUpdateDB";
-            this.miUpdateDB.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem1_ItemClick);
+            this.miUpdateDB.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.miUpdateDB_ItemClick);
             // 
             // miHelpMenu
             // 
@@ -922,7 +922,7 @@ namespace Reestr
             this.miHelp.Caption = "Руководство пользователя";
             this.miHelp.Id = 65;
             this.miHelp.Name = "miHelp";
-            this.miHelp.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.miHelp_ItemClick_1);
+            this.miHelp.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.miHelp_ItemClick);
             // 
             // miAbout
             // 
@@ -931,7 +931,7 @@ namespace Reestr
             this.miAbout.CategoryGuid = new System.Guid("1e4d29d9-09fd-4e02-a19b-32b6d848679d");
             this.miAbout.Id = 45;
             this.miAbout.Name = "miAbout";
-            this.miAbout.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.miHelp_ItemClick);
+            this.miAbout.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.miAbout_ItemClick);
             // 
             // bar3
             // 

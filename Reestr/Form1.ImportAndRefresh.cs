@@ -92,7 +92,7 @@ namespace Reestr {
             {
                 DataSet1.MainViewRow ovrow = tbl.Rows[i] as DataSet1.MainViewRow;
                 // The target row is added before validation, so any exception in the try block
-                // must remove it again (line 118).
+                // must remove it again in the catch.
                 DataSet1.mainRow row = dataSet1.main.Rows.Add() as DataSet1.mainRow;
                 try
                 {
@@ -160,7 +160,7 @@ namespace Reestr {
                 // Single quotes are doubled for the DataTable filter syntax. When several rows
                 // share a key, the last one found is used.
                 DataRow[] found = dt.Select("reserve2='" + idCodes[ovrow.person_id].Replace("'", "''") + "'");
-                DataSet1.ActListRow row = dataSet1.ActList.Rows.Add(new object[] { (int)found[found.Length-1].ItemArray[0], ovrow.Activity, ovrow.Area }) as DataSet1.ActListRow;
+                dataSet1.ActList.Rows.Add(new object[] { (int)found[found.Length-1].ItemArray[0], ovrow.Activity, ovrow.Area });
 
             }
             new Reestr.DataSet1TableAdapters.ActListTableAdapter().Update(dataSet1.ActList);
@@ -170,7 +170,7 @@ namespace Reestr {
                 DataSet1.CommentListRow ovrow = commTbl.Rows[i] as DataSet1.CommentListRow;
                 if (!idCodes.ContainsKey(ovrow.person_id)) continue;
                 DataRow[] found = dt.Select("reserve2='" + idCodes[ovrow.person_id].Replace("'", "''") + "'");
-                DataSet1.CommentListRow row = dataSet1.CommentList.Rows.Add(new object[] { (int)found[found.Length - 1].ItemArray[0], ovrow.Cmnt }) as DataSet1.CommentListRow;
+                dataSet1.CommentList.Rows.Add(new object[] { (int)found[found.Length - 1].ItemArray[0], ovrow.Cmnt });
             }
             new Reestr.DataSet1TableAdapters.CommentListTableAdapter().Update(dataSet1.CommentList);
 
@@ -209,7 +209,7 @@ namespace Reestr {
                         {
                             // Advances _dx to the last day of the calendar quarter containing _dt.
                             // For example, AttDate 10 Feb gives (2-1)%3 = 1, so 3-1 = 2 months are
-                            // added, giving 10 Apr. Line 175 then subtracts 10 days, giving 31
+                            // added, giving 10 Apr. The next line then subtracts 10 days, giving 31
                             // Mar. Each time a record's date passes the current quarter end, a new
                             // report Guid is started.
                             _dx = _dt.Date.AddMonths(3 - ((_dt.Month - 1) % 3));
@@ -526,17 +526,15 @@ namespace Reestr {
                     // Every other node gets the report menu.
                     if ((curNode.ParentNode != null && ((string)curNode.ParentNode.GetValue("id") == "1FullFolders") || ((string)curNode["id"] == "1FullFolders")))
                     {
-                        PopupMenu pm = pmFolders;
                         biRenameFolder.Enabled = (string)curNode["id"] != "1FullFolders" && curNode["reportid"] != DBNull.Value;
                         biDeleteFolder.Enabled = (string)curNode["id"] != "1FullFolders" && (curNode["reportid"] != DBNull.Value && gridView1.RowCount == 0);
-                        pm.ShowPopup(treeList1.PointToScreen(e.Location));
+                        pmFolders.ShowPopup(treeList1.PointToScreen(e.Location));
                     }
                     else
                     {
-                        PopupMenu pm = pmReport;
                         biRenameFolder.Enabled = false;
                         biDeleteFolder.Enabled = false;
-                        pm.ShowPopup(treeList1.PointToScreen(e.Location));
+                        pmReport.ShowPopup(treeList1.PointToScreen(e.Location));
 
                     }
                 }

@@ -442,8 +442,6 @@ namespace Reestr
 		{
 			Guid reportId = ((ExportArgs)e.Argument).reportId;
 			
-			//Главный адаптер
-			mainTableAdapter ma = new mainTableAdapter();
             //Временный набор данных для выгрузки
             DataSet1 ds = new DataSet1();
 

@@ -318,7 +318,7 @@ namespace Reestr
 
             // When checkReady is set, MoveToReport returns 0 for records not marked ready, so a
             // lower total means some were left in place.
-            if (checkReady && cnt != ids.Length && checkReady)
+            if (checkReady && cnt != ids.Length)
                 MessageBox.Show("Некоторые записи не были отмечены как готовые, и поэтому не были перемещены!", "Перемещение записей", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             TreeListNode node = treeList1.FindNodeByFieldValue("reportid", report);
             // Rows are removed from the grid only when the target report is outside the focused
@@ -431,9 +431,9 @@ namespace Reestr
             List<int>[] arrNumbers = new List<int>[4];
             for (int n = 0; n < 4; n++)
                 arrNumbers[n] = new List<int>();
-            for (int n = 0; n < ((DataSet1.mainDataTable)dt).Rows.Count; n++)
+            for (int n = 0; n < dt.Rows.Count; n++)
             {
-                DataSet1.mainRow row = ((DataSet1.mainDataTable)dt).Rows[n] as DataSet1.mainRow;
+                DataSet1.mainRow row = dt.Rows[n] as DataSet1.mainRow;
                 // Only rows with AttType up to 4 and a non-null Number count. Number must parse as
                 // an int or int.Parse throws, and Level must be 1..4 or the array index fails.
                 if (!row.IsCodeAC1Null() && row.CodeAC1 == ReestrKey.keySettings.Instance.AC && !row.IsAttTypeNull() && row.AttType <= 4 && !row.IsNumberNull())
@@ -625,13 +625,13 @@ namespace Reestr
         }
 
 
-        private void miHelp_ItemClick(object sender, ItemClickEventArgs e)
+        private void miAbout_ItemClick(object sender, ItemClickEventArgs e)
         {
             AboutBox1 aboutBox = new AboutBox1();
             aboutBox.ShowDialog();
         }
 
-        private void mi_RenameReport_ItemClick(object sender, ItemClickEventArgs e)
+        private void miRenameReport_ItemClick(object sender, ItemClickEventArgs e)
         {
             if (NaksCommon.Editors.fmGetString.Show("Введите новое имя отчета", "Переименование отчета", treeList1.FocusedNode["caption"].ToString()))
             {

@@ -440,9 +440,9 @@ namespace Reestr
             else fec.AddMRU(sender, text);
         }
 
-        public static MemoryStream Decompress(byte[] ms) {
+        public static MemoryStream Decompress(byte[] data) {
 
-            MemoryStream fin = new MemoryStream(ms);
+            MemoryStream fin = new MemoryStream(data);
             BZip2InputStream bs = new BZip2InputStream(fin);
 
             // The buffer only sets the chunk size for each Read. The loop copies until Read
@@ -531,19 +531,19 @@ namespace Reestr
             OpenDB(true);
         }
 
-        private void miHelp_ItemClick_1(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
+        private void miHelp_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
             System.Diagnostics.Process.Start(Path.GetDirectoryName(Application.ExecutablePath) + "\\Руководство пользователя.pdf");
         }
 
         private void miGoToReport_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
             if (gridView1.SelectedRowsCount <= 0) return;
             if (treeList1.FocusedNode != null && gridView1.GetDataRow(gridView1.GetSelectedRows()[0])["reportId"].Equals(treeList1.FocusedNode["reportid"])) return ;
-            TreeListNode na = treeList1.FindNodeByFieldValue("reportid", gridView1.GetDataRow(gridView1.GetSelectedRows()[0])["reportId"]);
-            if (na == null) return ;
+            TreeListNode node = treeList1.FindNodeByFieldValue("reportid", gridView1.GetDataRow(gridView1.GetSelectedRows()[0])["reportId"]);
+            if (node == null) return ;
             // The record id is read before RefreshData, because the refresh reloads MainView and
             // replaces the grid rows.
             int id = (int)gridView1.GetDataRow(gridView1.GetSelectedRows()[0])["id"];
-            treeList1.FocusedNode = na;
+            treeList1.FocusedNode = node;
             RefreshData();
             // The report's records are filled in the background; they are waited for before the search.
             while (fillBW.IsBusy) Application.DoEvents();
@@ -556,7 +556,7 @@ namespace Reestr
                 }
         }
 
-        private void barButtonItem1_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
+        private void miUpdateDB_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
             DataSet1TableAdapters.QueriesTableAdapter adapter = new DataSet1TableAdapters.QueriesTableAdapter();
             bool hasIsDeleted = false;
             try {

@@ -16,7 +16,7 @@ namespace Reestr
         [STAThread]
         static void Main(params string[] args)
         {
-            bool startWarning = false;
+            bool notRunning = false;
 
             #region Проверяем не запущено ли у нас два экземпляра одновременно
             try
@@ -25,10 +25,10 @@ namespace Reestr
             }
             catch(System.Threading.WaitHandleCannotBeOpenedException)
             {
-                startWarning = true;
+                notRunning = true;
             }
 
-            if (startWarning)
+            if (notRunning)
                 startMutex = new System.Threading.Mutex(true, @"NAKS.Reestr.StartupMutex");
             else
             {
@@ -59,9 +59,9 @@ namespace Reestr
             DevExpress.Skins.SkinManager.EnableFormSkins();
             Application.EnableVisualStyles();
 
-            bool _denyMP = Reestr.Properties.Settings.Default.UserPassword != "";
+            bool askPassword = Reestr.Properties.Settings.Default.UserPassword != "";
 
-            while (_denyMP)
+            while (askPassword)
             {
                 if (!fmGetString.Show("Введите пароль", "Запуск программы", "", true))
                     return;

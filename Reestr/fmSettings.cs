@@ -96,7 +96,7 @@ namespace Reestr
             tbID.Text = ReestrKey.keySettings.Instance.Id.ToString();
             // Builds a grid in gcDateLimits with one column per attestation type (x = 75, 150,
             // 225). periods[type][level - 1] holds the editor for each cell.
-            for (int i = 0; i < 3; i++)
+            for (int i = 0; i < AttTypes.Length; i++)
             {
                 DevExpress.XtraEditors.LabelControl lb = new DevExpress.XtraEditors.LabelControl();
                 gcDateLimits.Controls.Add(lb);
@@ -114,7 +114,7 @@ namespace Reestr
                 // y=125.
                 lb.Top = 25 * (i+1);
                 lb.Text = i.ToString() + " уровень";
-                for (int j = 0; j < 3; j++)
+                for (int j = 0; j < AttTypes.Length; j++)
                 {
                     DevExpress.XtraEditors.TextEdit te = new DevExpress.XtraEditors.TextEdit();
                     gcDateLimits.Controls.Add(te);
@@ -174,10 +174,9 @@ namespace Reestr
             {
                 if (ReestrKey.keySettings.Instance.Areas.Contains((int)dataSet1.clsArea.Rows[i][0]))
                 {
-                    System.Data.DataRow dbr = null;
                     vls[0] = (int)dataSet1.clsArea.Rows[i][0];
                     vls[1] = dataSet1.clsArea.Rows[i][1].ToString();
-                    dbr = tblAskSet.Rows.Add(vls);
+                    System.Data.DataRow dbr = tblAskSet.Rows.Add(vls);
                     // AcceptChanges before and after the edit leaves every row Unchanged, so the
                     // grid holds no pending edits for this read-only view.
                     dbr.AcceptChanges();
@@ -185,7 +184,7 @@ namespace Reestr
                     // Each activity column keeps its activity id in the "actid" extended property,
                     // because the column name is the display text and not the id.
                     for (int j = 2; j < tblAskSet.Columns.Count; j++)
-                        dbr[((System.Data.DataColumn)tblAskSet.Columns[j]).ColumnName] = ReestrKey.keySettings.Instance.GetAskSet((int)dataSet1.clsArea.Rows[i][0], (int)tblAskSet.Columns[j].ExtendedProperties["actid"]);
+                        dbr[tblAskSet.Columns[j].ColumnName] = ReestrKey.keySettings.Instance.GetAskSet((int)dataSet1.clsArea.Rows[i][0], (int)tblAskSet.Columns[j].ExtendedProperties["actid"]);
                     dbr.AcceptChanges();
                 }
             }
