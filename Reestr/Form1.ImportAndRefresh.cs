@@ -197,25 +197,25 @@ namespace Reestr {
                 cmd = new OleDbCommand("Select * From main where CodeAC2 = "+keySettings.Instance.AC.ToString()+" order by AttDate", con);
                 rdr = cmd.ExecuteReader();
                 int numOK = 0;
-                DateTime _dt, _dx = DateTime.MinValue;
+                DateTime attDate, quarterEnd = DateTime.MinValue;
                 Dictionary<Guid, DateTime> reportList = new Dictionary<Guid,DateTime>();
                 Guid curreport = Guid.Empty;
                 while (rdr.Read()){
                     try
                     {
                         DataSet1.MainViewRow row = t.MainView.Rows.Add() as DataSet1.MainViewRow;
-                        _dt = (DateTime)rdr["AttDate"];
-                        if (_dt.Date > _dx)
+                        attDate = (DateTime)rdr["AttDate"];
+                        if (attDate.Date > quarterEnd)
                         {
-                            // Advances _dx to the last day of the calendar quarter containing _dt.
+                            // Advances quarterEnd to the last day of the calendar quarter containing attDate.
                             // For example, AttDate 10 Feb gives (2-1)%3 = 1, so 3-1 = 2 months are
                             // added, giving 10 Apr. The next line then subtracts 10 days, giving 31
                             // Mar. Each time a record's date passes the current quarter end, a new
                             // report Guid is started.
-                            _dx = _dt.Date.AddMonths(3 - ((_dt.Month - 1) % 3));
-                            _dx = _dx.AddDays(-_dx.Day);
+                            quarterEnd = attDate.Date.AddMonths(3 - ((attDate.Month - 1) % 3));
+                            quarterEnd = quarterEnd.AddDays(-quarterEnd.Day);
                             curreport = Guid.NewGuid();
-                            reportList.Add(curreport, _dx);
+                            reportList.Add(curreport, quarterEnd);
                         }
                         // Null source columns become empty strings or zeros, so the typed row
                         // setters never receive DBNull. AttDate and PeriodDate are cast without a

@@ -173,9 +173,9 @@ namespace Reestr
                 }
 
                 Guid newid = Guid.NewGuid();
-                Reestr.DataSet1TableAdapters.FoldersTableAdapter daRep =
+                Reestr.DataSet1TableAdapters.FoldersTableAdapter daFolders =
                     new Reestr.DataSet1TableAdapters.FoldersTableAdapter();
-                daRep.Insert(newid, NaksCommon.Editors.fmGetString.Result);
+                daFolders.Insert(newid, NaksCommon.Editors.fmGetString.Result);
                 freezerefresh = true;
                 refreshTree();
                 freezerefresh = false;
@@ -191,10 +191,10 @@ namespace Reestr
         {
             if (NaksCommon.Editors.fmGetString.Show("Введите новое имя папки", "Переименование папки для новых записей", treeList1.FocusedNode["caption"].ToString()))
             {
-                Reestr.DataSet1TableAdapters.FoldersTableAdapter daRep =
+                Reestr.DataSet1TableAdapters.FoldersTableAdapter daFolders =
                     new Reestr.DataSet1TableAdapters.FoldersTableAdapter();
                 // The update passes the old caption as well as the id.
-                daRep.Update(NaksCommon.Editors.fmGetString.Result,new Guid(treeList1.FocusedNode["reportid"].ToString()), treeList1.FocusedNode["caption"].ToString());
+                daFolders.Update(NaksCommon.Editors.fmGetString.Result,new Guid(treeList1.FocusedNode["reportid"].ToString()), treeList1.FocusedNode["caption"].ToString());
                 treeList1.FocusedNode["caption"] = NaksCommon.Editors.fmGetString.Result;
             }
 
@@ -204,9 +204,9 @@ namespace Reestr
         {
             if (XtraMessageBox.Show("Удалить папку " + treeList1.FocusedNode["caption"] + "?", "Удаление папки", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
             {
-                Reestr.DataSet1TableAdapters.FoldersTableAdapter daRep =
+                Reestr.DataSet1TableAdapters.FoldersTableAdapter daFolders =
                     new Reestr.DataSet1TableAdapters.FoldersTableAdapter();
-                daRep.Delete(new Guid(treeList1.FocusedNode["reportid"].ToString()), treeList1.FocusedNode["caption"].ToString());
+                daFolders.Delete(new Guid(treeList1.FocusedNode["reportid"].ToString()), treeList1.FocusedNode["caption"].ToString());
                 treeList1.DeleteSelectedNodes();
 
             }

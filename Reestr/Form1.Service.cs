@@ -200,7 +200,7 @@ namespace Reestr
             if (openFolder.ShowDialog() != DialogResult.OK) return;
 
             int rc = 0;
-            StreamWriter str = null;
+            StreamWriter writer = null;
 
             try {
                 int[] rows = gridView1.GetSelectedRows();
@@ -217,7 +217,7 @@ namespace Reestr
                 int cnt = 1;
                 while (File.Exists(filename + ".csv")) filename = basepath + "(" + cnt++ + ")";
                 // Written in code page 1251 (Windows Cyrillic), with fields separated by ';'.
-                str = new StreamWriter(filename + ".csv", false, System.Text.Encoding.GetEncoding(1251));
+                writer = new StreamWriter(filename + ".csv", false, System.Text.Encoding.GetEncoding(1251));
 
 
                 for (int i = 0; i < rows.Length; i++) {
@@ -324,10 +324,10 @@ namespace Reestr
                     s += commStr;
                     s += ";";
 
-                    str.WriteLine(s);
+                    writer.WriteLine(s);
                     rc++;
                 }
-                str.Close();
+                writer.Close();
 
                 // rc counts only the lines written. Any exception goes to the catch, which shows
                 // the message.
@@ -338,7 +338,7 @@ namespace Reestr
             }
             finally {
                 // The file is released also when a row fails.
-                if (str != null) str.Close();
+                if (writer != null) writer.Close();
             }
 
         }
