@@ -503,8 +503,6 @@ namespace Reestr
             using (FileStream fs = new FileStream(((ExportArgs)e.Argument).FileName, FileMode.Create))
             {
                 fs.Write(s, 0, s.Length);
-                fs.Flush();
-                fs.Close();
             }
 
             new ReportLogTableAdapter().SetReportDate(DateTime.Now, reportId);
